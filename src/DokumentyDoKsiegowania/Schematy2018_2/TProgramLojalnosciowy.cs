@@ -1,0 +1,51 @@
+namespace ZenleZa.Selritro.DokumentyDoKsiegowania.Schematy2018_2 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.insert.com.pl/2018_2/dokumentyDoKsiegowania")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class TProgramLojalnosciowy {
+        
+        private string nazwaField;
+        
+        private string idField;
+        
+        private string bIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Nazwa {
+            get {
+                return this.nazwaField;
+            }
+            set {
+                this.nazwaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="ID")]
+        public string Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string BId {
+            get {
+                return this.bIdField;
+            }
+            set {
+                this.bIdField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System.Xml.Serialization;
+
+namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.SchematyGT {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.insert.com.pl/GTSchemas/Typy.xsd")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class DokumentTozsamosciRodzaj {
+        
+        private string itemField;
+        
+        private ItemChoiceType1 itemElementNameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("DowodOsobisty", typeof(string), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("PESEL", typeof(string), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("Paszport", typeof(string), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("REGON", typeof(string), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("NIP", typeof(string), Order=0)]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
+        public string Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemChoiceType1 ItemElementName {
+            get {
+                return this.itemElementNameField;
+            }
+            set {
+                this.itemElementNameField = value;
+            }
+        }
+    }
+}

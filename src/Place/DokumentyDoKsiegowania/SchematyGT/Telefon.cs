@@ -1,0 +1,62 @@
+namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.SchematyGT {
+    using System.Xml.Serialization;
+    using System;
+    using System.Xml.Schema;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenleza.com.pl/GTSchemas/Typy.xsd")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.zenleza.com.pl/GTSchemas/Typy.xsd", IsNullable=true)]
+    public partial class Telefon {
+        
+        private string numerField;
+        
+        private string identField;
+        
+        private string podstawowyField;
+
+        private string komorkowyField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string Numer {
+            get {
+                return this.numerField;
+            }
+            set {
+                this.numerField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Ident {
+            get {
+                return this.identField;
+            }
+            set {
+                this.identField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Podstawowy {
+            get {
+                return this.podstawowyField;
+            }
+            set {
+                this.podstawowyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Komorkowy {
+            get {
+                return this.komorkowyField;
+            }
+            set {
+                this.komorkowyField = value;
+            }
+        }
+    }
+}
