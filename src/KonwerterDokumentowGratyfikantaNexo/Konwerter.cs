@@ -703,7 +703,7 @@ namespace KonwerterDokumentowGratyfikantaNexo
             var powiazaneListy = ZnajdzPowiazaneListyPlac(listyPlac, listaPlac);
             var listaWyplat = new List<WyplataNexo>();
 
-            foreach (var powiazanaLista in powiazaneListy)
+            foreach (var powiazanaLista in powiazaneListy.Where(x => x != listaPlac))
             {
                 var znalezionaWyplata = default(WyplataNexo);
                 var wyplatyPowiazanejListy = PobierzWyplatyListyPlac(powiazanaLista);
@@ -1564,7 +1564,7 @@ namespace KonwerterDokumentowGratyfikantaNexo
                     if (nextToNode != null)
                         return nextToNode.Value; //ddk2018
 
-                    nextToNode = xml.CreateNavigator().SelectSingleNode("/ddk2017:Dane/ddk2017_2:Wersja", daneKBRWersjaNsResolver);
+                    nextToNode = xml.CreateNavigator().SelectSingleNode("/ddk2017_2:Dane/ddk2017_2:Wersja", daneKBRWersjaNsResolver);
                     if (nextToNode != null)
                         return nextToNode.Value; //ddk2017_2
 

@@ -1,5 +1,6 @@
 namespace ZenleZa.Selritro.DokumentyDoKsiegowania.Schematy2018_2 {
     using System.Xml.Serialization;
+    using TTypProduktu = ZenleZa.Selritro.DokumentyDoKsiegowania.Schematy2016_3.TTypProduktu;
     
     
     /// <remarks/>

@@ -4,8 +4,8 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
     public class TWyplataSkladki : TWyplataBazowa {
         
         private TWyplataDaneSkladekZUS daneSkladekZUSField;
@@ -27,7 +27,7 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
         }
 
         [System.Xml.Serialization.XmlArrayAttribute(Order=1, IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("WartoscSkladnikaPlacowego", Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place/bazowe", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("WartoscSkladnikaPlacowego", Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place/bazowe", IsNullable=false)]
         public System.Collections.Generic.List<TWartoscSkladnikaPlacowego> WartosciSkladnikowPlacowych {
             get {
                 return this.wartosciSkladnikowPlacowychField;
@@ -41,8 +41,8 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
     public class TWyplatySkladki {
         
         private System.Collections.Generic.List<TWyplataSkladki> wyplataField;
@@ -65,8 +65,8 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place")]
-    [System.Xml.Serialization.XmlRootAttribute("Dokument", Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place")]
+    [System.Xml.Serialization.XmlRootAttribute("Dokument", Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=false)]
     public class TListaZaliczek : TListaPlacBazowa {
         
         private TNaglowekListyZaliczek naglowekField;
@@ -103,8 +103,8 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
     public class TNaglowekListyZaliczek : TNaglowekListyPlacBazowy {
         
         private TNaglowekListyPlacDaneZaliczek daneZaliczekField;
@@ -127,8 +127,8 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
     public class TWyplataZaliczki : TWyplataBazowa {
         
         private TWyplataDaneZaliczek daneZaliczekField;
@@ -147,8 +147,8 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
     public class TWyplatyZaliczki {
         
         private System.Collections.Generic.List<TWyplataZaliczki> wyplataField;
@@ -171,8 +171,8 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place")]
-    [System.Xml.Serialization.XmlRootAttribute("Dokument", Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place")]
+    [System.Xml.Serialization.XmlRootAttribute("Dokument", Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=false)]
     public class TRachunekDoUmowyPracowniczejBezSkladekIZaliczek : TRachunekDoUmowyPracowniczejBazowy {
         
         private TNaglowekRachunkuDoUmowyPracowniczejBezSkladekIZaliczek naglowekField;
@@ -195,7 +195,7 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
         }
 
         [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("WartoscSkladnikaPlacowego", Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place/bazowe", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("WartoscSkladnikaPlacowego", Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place/bazowe", IsNullable=false)]
         public System.Collections.Generic.List<TWartoscSkladnikaPlacowego> WartosciSkladnikowPlacowych {
             get {
                 return this.wartosciSkladnikowPlacowychField;
@@ -209,8 +209,8 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
     public class TNaglowekRachunkuDoUmowyPracowniczejBezSkladekIZaliczek : TNaglowekRachunkuDoUmowyPracowniczejBazowy {
         
         private TRachunekDoUmowyPracowniczejDaneWynagrodzenia daneWynagrodzeniaField;
@@ -233,8 +233,8 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place")]
-    [System.Xml.Serialization.XmlRootAttribute("Dokument", Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place")]
+    [System.Xml.Serialization.XmlRootAttribute("Dokument", Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=false)]
     public class TRachunekDoUmowyPracowniczej : TRachunekDoUmowyPracowniczejBazowy {
         
         private TNaglowekRachunkuDoUmowyPracowniczej naglowekField;
@@ -257,7 +257,7 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
         }
 
         [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("WartoscSkladnikaPlacowego", Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place/bazowe", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("WartoscSkladnikaPlacowego", Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place/bazowe", IsNullable=false)]
         public System.Collections.Generic.List<TWartoscSkladnikaPlacowego> WartosciSkladnikowPlacowych {
             get {
                 return this.wartosciSkladnikowPlacowychField;
@@ -271,8 +271,8 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
     public class TNaglowekRachunkuDoUmowyPracowniczej : TNaglowekRachunkuDoUmowyPracowniczejBazowy {
         
         private TRachunekDoUmowyPracowniczejDaneWynagrodzenia daneWynagrodzeniaField;
@@ -321,8 +321,8 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place")]
-    [System.Xml.Serialization.XmlRootAttribute("Dokument", Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place")]
+    [System.Xml.Serialization.XmlRootAttribute("Dokument", Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=false)]
     public class TSkladkiRachunkuDoUmowyPracowniczej : TRachunekDoUmowyPracowniczejBazowy {
         
         private TNaglowekSkladekRachunkuDoUmowyPracowniczej naglowekField;
@@ -345,7 +345,7 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
         }
 
         [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("WartoscSkladnikaPlacowego", Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place/bazowe", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("WartoscSkladnikaPlacowego", Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place/bazowe", IsNullable=false)]
         public System.Collections.Generic.List<TWartoscSkladnikaPlacowego> WartosciSkladnikowPlacowych {
             get {
                 return this.wartosciSkladnikowPlacowychField;
@@ -359,8 +359,8 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
     public class TNaglowekSkladekRachunkuDoUmowyPracowniczej : TNaglowekRachunkuDoUmowyPracowniczejBazowy {
         
         private TRachunekDoUmowyPracowniczejDaneSkladekZUS daneSkladekZUSField;
@@ -383,8 +383,8 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place")]
-    [System.Xml.Serialization.XmlRootAttribute("Dokument", Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place")]
+    [System.Xml.Serialization.XmlRootAttribute("Dokument", Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=false)]
     public class TZaliczkiRachunkuDoUmowyPracowniczej : TRachunekDoUmowyPracowniczejBazowy {
         
         private TNaglowekZaliczekRachunkuDoUmowyPracowniczej naglowekField;
@@ -407,8 +407,8 @@ namespace ZenleZa.Selritro.Place.DokumentyDoKsiegowania.Schematy2017_2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.37595")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.zenleza.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.insert.com.pl/2017_2/dokumentyDoKsiegowania/place", IsNullable=true)]
     public class TNaglowekZaliczekRachunkuDoUmowyPracowniczej : TNaglowekRachunkuDoUmowyPracowniczejBazowy {
         
         private TRachunekDoUmowyPracowniczejDaneZaliczek daneZaliczekField;
