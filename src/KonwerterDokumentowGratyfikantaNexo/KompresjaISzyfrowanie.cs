@@ -102,7 +102,7 @@ namespace KonwerterDokumentowGratyfikantaNexo
                     return DecompressStringFromBytes(aes.DecryptCbc(dane, iv));
                 }
             }
-            catch (Exception e) when (e is CryptographicException || e is InvalidDataException || e is ArgumentException)
+            catch (Exception e) when (e is CryptographicException || e is InvalidDataException)
             {
                 // A wrong key usually fails the padding check; when it passes by chance, the gzip
                 // header or checksum fails instead. Both mean the key does not open the data.

@@ -13,7 +13,7 @@ namespace ZenleZa.Selritro.DokumentyDoKsiegowania.Schematy2018_2 {
         
         private TOsoba osobaField;
         
-        private int bIdField;
+        private string bIdField;
         
         private string nIPField;
         
@@ -46,7 +46,7 @@ namespace ZenleZa.Selritro.DokumentyDoKsiegowania.Schematy2018_2 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public int BId {
+        public string BId {
             get {
                 return this.bIdField;
             }
