@@ -26,13 +26,16 @@ namespace KonwerterDokumentowGratyfikantaNexo.Tests
         }
 
         [Fact]
-        public void SkompresowanaPaczka_NiezgodnaZeSchematemPodajeKazdyBlad()
+        public void Paczki_NiezgodneZeSchematemPodajaKazdyBlad()
         {
-            var xml = "<Dane xmlns=\"http://schemas.insert.com.pl/2012/dokumentyDoKsiegowania\"><Wersja>2012_Compressed</Wersja><Dane>%%%</Dane><Nadmiar /></Dane>";
+            var skompresowana = "<Dane xmlns=\"http://schemas.insert.com.pl/2012/dokumentyDoKsiegowania\"><Wersja>2012_Compressed</Wersja><Dane>%%%</Dane><Nadmiar /></Dane>";
+            var zaszyfrowana = "<Dane xmlns=\"http://schemas.insert.com.pl/2012/dokumentyDoKsiegowania\"><Wersja>2012_Encrypted</Wersja><Salt>AA==</Salt><Dane>AA==</Dane></Dane>";
 
-            var blad = Assert.Throws<BladWalidacjiSchemaException>(() => SerializatorSkompresowanejPaczki.WalidujPoprawnoscSchemy_Compressed(xml));
+            var blad = Assert.Throws<BladWalidacjiSchemaException>(() => SerializatorSkompresowanejPaczki.WalidujPoprawnoscSchemy_Compressed(skompresowana));
+            var bladZaszyfrowanej = Assert.Throws<BladWalidacjiSchemaException>(() => SerializatorZaszyfrowanejPaczki.WalidujPoprawnoscSchemy_Encrypted(zaszyfrowana));
 
             Assert.Equal(2, blad.Bledy.Count);
+            Assert.Single(bladZaszyfrowanej.Bledy);
         }
 
         [Fact]
@@ -96,16 +99,6 @@ namespace KonwerterDokumentowGratyfikantaNexo.Tests
             var blad = Assert.Throws<InvalidOperationException>(() => SerializatorZaszyfrowanejPaczki.Deserializuj("tajne", paczka));
 
             Assert.IsType<DokumentyDoKsiegowaniaEncryptionException>(blad.InnerException);
-        }
-
-        [Fact]
-        public void ZaszyfrowanaPaczka_NiezgodnaZeSchematemPodajeKazdyBlad()
-        {
-            var xml = "<Dane xmlns=\"http://schemas.insert.com.pl/2012/dokumentyDoKsiegowania\"><Wersja>2012_Encrypted</Wersja><Salt>AA==</Salt><Dane>AA==</Dane></Dane>";
-
-            var blad = Assert.Throws<BladWalidacjiSchemaException>(() => SerializatorZaszyfrowanejPaczki.WalidujPoprawnoscSchemy_Encrypted(xml));
-
-            Assert.Single(blad.Bledy);
         }
 
         [Fact]
