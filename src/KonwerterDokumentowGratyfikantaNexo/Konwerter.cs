@@ -322,8 +322,8 @@ namespace KonwerterDokumentowGratyfikantaNexo
             rachunekGT.Ident = (_rachunekIdent++).ToString();
             rachunekGT.Kategoria = null;
             rachunekGT.DataWystawieniaRachunku = naglowekRachunku.DataWystawienia.ToString("yyyy-MM-dd");
-            rachunekGT.DataPrzekazaniaZaliczkiNaPodatek = daneZaliczek != null ? daneZaliczek.DataPrzekazaniaZaliczki.ToString("yyyy-MM-dd") : null;
-            rachunekGT.DataPrzekazaniaSkladekZUS = daneSkladekZUS != null ? daneSkladekZUS.DataPrzekazaniaSkladekZUS.ToString("yyyy-MM-dd") : null;
+            rachunekGT.DataPrzekazaniaZaliczkiNaPodatek = daneZaliczek != null ? daneZaliczek.DataPrzekazaniaZaliczki.ToString("yyyy-MM-dd") : rachunekGT.DataPrzekazaniaZaliczkiNaPodatek;
+            rachunekGT.DataPrzekazaniaSkladekZUS = daneSkladekZUS != null ? daneSkladekZUS.DataPrzekazaniaSkladekZUS.ToString("yyyy-MM-dd") : rachunekGT.DataPrzekazaniaSkladekZUS;
             if (rachunekGT.Pracownik == null)
             {
                 // The employee is looked up by any of the subject's historical identifiers. If

@@ -43,6 +43,7 @@ namespace KonwerterDokumentowGratyfikantaNexo.Tests
             var zaliczki = new Plac.TZaliczkiRachunkuDoUmowyPracowniczej { Wersja = "2017_2" };
             NaglowekRachunku(zaliczki.Naglowek);
             zaliczki.Naglowek.DaneZaliczek.ZaliczkaNaPodatek = 150m;
+            zaliczki.Naglowek.DaneZaliczek.DataPrzekazaniaZaliczki = new DateTime(2018, 4, 12);
             var innyRachunek = new Plac.TZaliczkiRachunkuDoUmowyPracowniczej { Wersja = "2017_2" };
             NaglowekRachunku(innyRachunek.Naglowek);
             innyRachunek.Naglowek.DataWystawienia = new DateTime(2018, 2, 1);
@@ -58,6 +59,9 @@ namespace KonwerterDokumentowGratyfikantaNexo.Tests
             Assert.Equal(2100m, Kwota(rachunki[0], "RDUNetto"));
             Assert.Equal(192.60m, Kwota(rachunki[0], "ZUSRazemSkladkiPracodawcy"));
             Assert.Equal(150m, Kwota(rachunki[0], "RDUZaliczkaNaPodatek"));
+            // Each part keeps the payment date that an earlier part brought.
+            Assert.Equal("2018-04-12", rachunki[0].Elements().Single(x => x.Name.LocalName == "DataPrzekazaniaZaliczkiNaPodatek").Value);
+            Assert.Equal("2018-02-15", rachunki[0].Elements().Single(x => x.Name.LocalName == "DataPrzekazaniaSkladekZUS").Value);
             Assert.Equal(99m, Kwota(rachunki[1], "RDUZaliczkaNaPodatek"));
             Assert.Single(Kwoty(rachunki[1]));
         }
