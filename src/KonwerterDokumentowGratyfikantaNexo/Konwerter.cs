@@ -1454,7 +1454,7 @@ namespace KonwerterDokumentowGratyfikantaNexo
                         {
                             attribute.OwnerElement.Attributes.Remove(attribute);
                         }
-                        else if (element != null && element.SchemaInfo != null && element.SchemaInfo.SchemaAttribute == null)
+                        else if (element != null && element.SchemaInfo != null && element.SchemaInfo.SchemaElement == null)
                         {
                             element.ParentNode.RemoveChild(element);
                         }

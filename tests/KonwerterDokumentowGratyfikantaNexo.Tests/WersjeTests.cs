@@ -60,9 +60,15 @@ namespace KonwerterDokumentowGratyfikantaNexo.Tests
         [Fact]
         public void NowszaWersja_TraciTylkoNieznaneAtrybuty()
         {
-            var dane = WWersji(Biezace.Replace("<Waluta ", "<Waluta NowyAtrybut=\"1\" "), "2019");
+            var dane = WWersji(Biezace.Replace("<Waluta ", "<Waluta NowyAtrybut=\"1\" ").Replace("<Osoba Imie=\"Anna\"", "<NowyElement Kod=\"1\"><Cos /></NowyElement><Osoba Imie=\"Anna\""), "2019");
 
             TakSamoJak(Biezace, dane);
+
+            // A declared element that breaks the schema stays and is reported, as in 2018_2.
+            var bezTresci = Regex.Replace(Biezace, "<Tresc>.*?</Tresc>", "", RegexOptions.Singleline);
+            var blad = Assert.ThrowsAny<Exception>(() => new Konwerter().KonwertujRachunki(WWersji(bezTresci, "2019")));
+            Assert.Equal(Assert.ThrowsAny<Exception>(() => new Konwerter().KonwertujRachunki(bezTresci)).Message, blad.Message);
+            Assert.Contains("Dokument", blad.Message);
         }
 
         [Theory]
