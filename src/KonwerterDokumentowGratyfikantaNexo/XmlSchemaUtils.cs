@@ -2,6 +2,7 @@ namespace KonwerterDokumentowGratyfikantaNexo
 {
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Xml;
     using System.Xml.Schema;
 
@@ -45,7 +46,7 @@ namespace KonwerterDokumentowGratyfikantaNexo
                 // any entry at all aborts before the document is loaded.
                 xmlSchema = XmlSchema.Read(xml, handlerBledowWalidacji);
                 if (bledyWalidacjiSchemy.Count != 0)
-                    throw new System.Exception();
+                    throw new BladWalidacjiSchemaException("Niepoprawny schemat xml-a.", bledyWalidacjiSchemy.Select(x => x.Exception).ToList());
             }
 
             var xmlDocument = new XmlDocument();
