@@ -1437,6 +1437,10 @@ namespace KonwerterDokumentowGratyfikantaNexo
                 {
                     XmlUtils.ZmienNamespace(ref daneNode, namespaceManager.LookupNamespace("ddk" + wersja), namespaceManager.LookupNamespace("ddk2018_2"));
                 }
+                // Dane in a namespace other than its version names would come back unchanged and be
+                // read again without end, so it fails like any other upgrade step.
+                else
+                    return null;
                 // This validation uses the same bundled schema set as WalidujXmlNexo, so a node is
                 // removed only if the final check would also reject it.
                 var errors = XmlSchemaUtils.WalidujPoprawnoscSchematem(document.InnerXml, Resources.DaneKBR_2018_2, SchemaResolver);

@@ -69,6 +69,9 @@ namespace KonwerterDokumentowGratyfikantaNexo.Tests
             var blad = Assert.ThrowsAny<Exception>(() => new Konwerter().KonwertujRachunki(WWersji(bezTresci, "2019")));
             Assert.Equal(Assert.ThrowsAny<Exception>(() => new Konwerter().KonwertujRachunki(bezTresci)).Message, blad.Message);
             Assert.Contains("Dokument", blad.Message);
+
+            // A version whose namespace the data does not use is rejected, not read again without end.
+            Assert.Throws<ArgumentNullException>(() => new Konwerter().KonwertujPracownikow("<Dane xmlns=\"urn:inne\"><Wersja>2030_1</Wersja></Dane>"));
         }
 
         [Theory]
