@@ -1617,9 +1617,7 @@ namespace KonwerterDokumentowGratyfikantaNexo
                     var iterator = xml.CreateNavigator();
                     iterator.MoveToFirstChild();
                     var NAMESPACE = iterator.NamespaceURI;
-                    iterator.MoveToChild("Wersja", NAMESPACE);
-
-                    if (iterator != null)
+                    if (iterator.MoveToChild("Wersja", NAMESPACE))
                         return iterator.Value;
 
                     return null;

@@ -105,6 +105,7 @@ namespace KonwerterDokumentowGratyfikantaNexo.Tests
             Assert.Equal("2012_Compressed", Konwerter.OdczytajWersje(XmlSerializerUtils.SerializujObiekt(SerializatorSkompresowanejPaczki.Serializuj(Biezace), true, true)));
             Assert.Equal("2012_Encrypted", Konwerter.OdczytajWersje(XmlSerializerUtils.SerializujObiekt(SerializatorZaszyfrowanejPaczki.Serializuj("tajne", Biezace), true, true)));
             Assert.Equal("2030_1", Konwerter.OdczytajWersje("<Dane xmlns=\"urn:inne\"><Wersja>2030_1</Wersja></Dane>"));
+            Assert.Null(Konwerter.OdczytajWersje("<Dane xmlns=\"urn:inne\"><Data>2019-01-31</Data></Dane>"));
             Assert.Null(Konwerter.OdczytajWersje("to nie jest XML"));
         }
     }
