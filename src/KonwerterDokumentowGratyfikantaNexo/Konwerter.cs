@@ -347,7 +347,7 @@ namespace KonwerterDokumentowGratyfikantaNexo
         /// </summary>
         private List<Place.DokumentyDoKsiegowania.SchematyGT.RachunkiDoUmow.RachunkiDoUmowRachunekDoUmowyKwota> KonwertujKwoty(Plac.TRachunekDoUmowyPracowniczejBazowy rachunekNexo, List<Place.DokumentyDoKsiegowania.SchematyGT.RachunkiDoUmow.RachunkiDoUmowRachunekDoUmowyKwota> kwoty)
         {
-            var daneZaliczek = PobierzDaneZaliczekRachunku(rachunekNexo); ;
+            var daneZaliczek = PobierzDaneZaliczekRachunku(rachunekNexo);
             if (daneZaliczek != null)
             {
                 kwoty.Add(KonwertujKwoteRachunku(Place.DokumentyDoKsiegowania.SchematyGT.RachunkiDoUmow.ItemChoiceType12.RDUZaliczkaNaPodatek, daneZaliczek.ZaliczkaNaPodatek));
@@ -649,11 +649,10 @@ namespace KonwerterDokumentowGratyfikantaNexo
                 var powiazaneWyplaty = ZnajdzPowiazaneWyplaty(listyPlacNexo, listaPlacNexo, wyplataNexo);
                 var wyplataItemGt = new Place.DokumentyDoKsiegowania.SchematyGT.ListyPlac.ListyPlacListaPlacWyplata() { Ident = (_wyplataIdent++).ToString() };
                 wyplataItemGt.Kwoty = KonwertujKwotyWyplaty(wyplataNexo, null);
-                var wyplataGt = wyplataItemGt;
                 wyplataItemGt.Pracownik = KonwertujPracownika(pracownicyNexo.Where(x => x.IdentyfikatoryHistoryczne.Any(h => h == wyplataNexo.PracownikHistoria.ToString())).FirstOrDefault());
                 foreach (var wyplataNexoPowiazana in powiazaneWyplaty)
                 {
-                    wyplataGt.Kwoty = KonwertujKwotyWyplaty(wyplataNexoPowiazana, wyplataGt.Kwoty);
+                    wyplataItemGt.Kwoty = KonwertujKwotyWyplaty(wyplataNexoPowiazana, wyplataItemGt.Kwoty);
                 }
                 wyplatyGt.Add(wyplataItemGt);
             }
@@ -679,18 +678,18 @@ namespace KonwerterDokumentowGratyfikantaNexo
 
         private Plac.TNaglowekListyPlacDaneZaliczek PobierzDaneZaliczekWyplaty(Plac.TListaPlacBazowa listaPlacNexo)
         {
-            var wyplaty = default(Plac.TNaglowekListyPlacDaneZaliczek);
+            var daneZaliczek = default(Plac.TNaglowekListyPlacDaneZaliczek);
 
             if (listaPlacNexo is Plac.TListaPlac)
             {
-                wyplaty = ((Plac.TListaPlac)listaPlacNexo).Naglowek.DaneZaliczek;
+                daneZaliczek = ((Plac.TListaPlac)listaPlacNexo).Naglowek.DaneZaliczek;
             }
             if (listaPlacNexo is Plac.TListaZaliczek)
             {
-                wyplaty = ((Plac.TListaZaliczek)listaPlacNexo).Naglowek.DaneZaliczek;
+                daneZaliczek = ((Plac.TListaZaliczek)listaPlacNexo).Naglowek.DaneZaliczek;
             }
 
-            return wyplaty;
+            return daneZaliczek;
         }
 
         /// <summary>
