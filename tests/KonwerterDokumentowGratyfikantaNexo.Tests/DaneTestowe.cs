@@ -138,7 +138,7 @@ namespace KonwerterDokumentowGratyfikantaNexo.Tests
         }
 
         /// <summary>
-        /// A full bill with the figures of the bills issue.
+        /// A full bill: salary, tax advance and ZUS contribution data in one document.
         /// </summary>
         public static Plac.TRachunekDoUmowyPracowniczej Rachunek(int? kategoria = 7)
         {
